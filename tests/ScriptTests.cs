@@ -1,0 +1,27 @@
+using System.Numerics;
+using UnityEngine;
+using Xunit;
+
+public class ScriptTests
+{
+	[Fact]
+	public void Blend ()
+	{
+		var m = new matsJ { material1 = new Material { color = Vector4.UnitX }, material2 = new Material { color = Vector4.UnitZ } };
+		for (int i = 1; i <= 12; i++) {
+			MonoBehaviour.Step (0.5f, m);
+			if (i == 6)
+				Assert.Equal (new Vector4 (.75f, 0, .25f, 0), m.renderer.material.color);
+		}
+		Assert.Equal (new Vector4 (.25f, 0, .75f, 0), m.renderer.material.color);
+	}
+
+	[Fact]
+	public void Flipbook ()
+	{
+		var s = new swap { frames = new[] { new Texture2D (), new Texture2D (), new Texture2D () } };
+		Time.time = 0;
+		MonoBehaviour.Step (2.35f, s);
+		Assert.Same (s.frames[23 % 3], s.renderer.material.mainTexture);
+	}
+}
