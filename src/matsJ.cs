@@ -25,9 +25,7 @@ public class matsJ : MonoBehaviour
 				StartCoroutine("showMaterial2");
 				chekMat = false;
 			}
-			// Reset to zero drops any overshoot beyond 3 seconds, so the period drifts slightly
-			// longer.
-			time = 0;
+			time -= 3;
 		}
 	}
 

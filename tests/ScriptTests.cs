@@ -8,12 +8,12 @@ public class ScriptTests
 	public void Blend ()
 	{
 		var m = new matsJ { material1 = new Material { color = Vector4.UnitX }, material2 = new Material { color = Vector4.UnitZ } };
-		for (int i = 1; i <= 12; i++) {
-			MonoBehaviour.Step (0.5f, m);
-			if (i == 6)
-				Assert.Equal (new Vector4 (.75f, 0, .25f, 0), m.renderer.material.color);
+		for (int i = 1; i <= 7; i++) {
+			MonoBehaviour.Step (0.875f, m);
+			if (i == 4)
+				Assert.Equal (new Vector4 (.5625f, 0, .4375f, 0), m.renderer.material.color);
 		}
-		Assert.Equal (new Vector4 (.25f, 0, .75f, 0), m.renderer.material.color);
+		Assert.Equal (new Vector4 (.4375f, 0, .5625f, 0), m.renderer.material.color);
 	}
 
 	[Fact]
